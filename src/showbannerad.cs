@@ -5,7 +5,7 @@ public class showbannerad : MonoBehaviour
 	void Start() {
 		// Init runs before CreateAdBanner so the plugin is set up first.
 		GoogleMobileAd.Init();	
-		GoogleMobileAdBanner banner = GoogleMobileAd.CreateAdBanner( TextAnchor.UpperCenter, GADBannerSize.BANNER ); 
+		GoogleMobileAd.CreateAdBanner( TextAnchor.UpperCenter, GADBannerSize.BANNER ); 
 	}
 	
 	void Update () {
