@@ -2,13 +2,11 @@
 using UnityEngine;
 
 public enum GADBannerSize { BANNER }
-public class GoogleMobileAdBanner { }
 public static class GoogleMobileAd
 {
 	static bool loaded;
 	public static void Init() { Debug.Log("plugin initialised"); }
-	public static GoogleMobileAdBanner CreateAdBanner(TextAnchor anchor, GADBannerSize size)
-	{ Debug.Log("banner " + size + " at " + anchor); return new GoogleMobileAdBanner(); }
+	public static void CreateAdBanner(TextAnchor anchor, GADBannerSize size) { Debug.Log("banner " + size + " at " + anchor); }
 	public static void LoadInterstitialAd() { loaded = true; }
 	public static void ShowInterstitialAd() { Debug.Log(loaded ? "interstitial shown" : "no interstitial"); }
 }
